@@ -1,0 +1,26 @@
+namespace Lanvirex.Core.Entity;
+
+/// <summary>
+/// 设备保养项目明细实体类
+/// </summary>
+[SugarTable(null, "设备保养项目明细")]
+public class EngUpkeepItemEntry : EsEntryEntityBase
+{
+    /// <summary>
+    /// 保养内容
+    /// </summary>
+    [SugarColumn(ColumnDescription = "保养内容")]
+    public string Content { get; set; }
+
+    /// <summary>
+    /// 是否启用
+    /// </summary>
+    [SugarColumn(ColumnDescription = "是否启用")]
+    public bool IsEnable { get; set; }
+
+    /// <summary>
+    /// 备注
+    /// </summary>
+    [SugarColumn(ColumnDescription = "备注")]
+    public string Memo { get; set; }
+}
