@@ -54,8 +54,9 @@ internal static class HostStartup
     private static string ColumnType(PropertyInfo property)
     {
         var column = property.GetCustomAttribute<SugarColumnAttribute>() ?? new SugarColumnAttribute();
-        if (column.ColumnDataType != null)
-            return column.ColumnDataType.Split(',').FirstOrDefault(t => t == "text") ?? column.ColumnDataType.Split(',')[0];
+        var dataTypes = column.ColumnDataType?.Split(',');
+        if (dataTypes != null)
+            return dataTypes.Contains("text") ? "text" : dataTypes[0];
         var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
         var name = ColumnTypes[type.IsEnum ? typeof(int) : type];
         if (column.Length == 0) return name;
@@ -78,7 +79,10 @@ internal static class HostStartup
             sql.Add($"CREATE {(index.IsUnique ? "UNIQUE " : "")}INDEX IF NOT EXISTS \"{index.IndexName.Replace("{table}", table)}\" ON \"{table}\" ({string.Join(", ", fields)})");
         }
         foreach (var text in sql)
-            new SqliteCommand(text, db).ExecuteNonQuery();
+        {
+            using var command = new SqliteCommand(text, db);
+            command.ExecuteNonQuery();
+        }
     }
 
     /// <summary>
