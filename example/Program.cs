@@ -15,7 +15,8 @@ var seeds = types.Select(t => (Seed: t, Entity: HostStartup.SeedEntity(t))).Wher
 foreach (var entity in types.Where(t => t.IsDefined(typeof(SugarTableAttribute), false)).Union(seeds.Select(s => s.Entity)))
     HostStartup.CreateTable(db, entity);
 
-Console.WriteLine($"tables: {new SqliteCommand("SELECT count(*) FROM sqlite_master WHERE type = 'table'", db).ExecuteScalar()}");
+using (var count = new SqliteCommand("SELECT count(*) FROM sqlite_master WHERE type = 'table'", db))
+    Console.WriteLine($"tables: {count.ExecuteScalar()}");
 foreach (var (seed, entity) in seeds)
     Console.WriteLine($"{seed.Name}: {HostStartup.TableName(entity)}, {HostStartup.WriteSeed(db, seed, entity)} rows written");
 
