@@ -4,7 +4,7 @@ namespace Lanvirex.Core.Entity;
 /// 工序外协回收单明细
 /// </summary>
 [SugarTable(null, "工序外协回收单明细")]
-[SugarIndex($"i_{{table}}_D", nameof(DispatchId), OrderByType.Asc, false)]
+[SugarIndex("i_{table}_D", nameof(DispatchId), OrderByType.Asc, false)]
 public class PrdOperOutSrcRecEntry : EntryEntityBase
 {
     /// <summary>
